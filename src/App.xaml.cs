@@ -1,0 +1,15 @@
+namespace SelectionBackground
+{
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App : global::System.Windows.Application
+    {
+        /// <summary>
+        /// Startup work is left to StartupUri in App.xaml, which opens MainWindow.
+        /// </summary>
+        public App()
+        {
+        }
+    }
+}
