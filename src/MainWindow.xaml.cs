@@ -13,7 +13,7 @@ namespace SelectionBackground
             InitializeComponent();
             // InitializeComponent must run first so the RadGridView field is assigned; ToList
             // gives the grid the numbers 0 to 99 as a list.
-            this.RadGridView.ItemsSource = Enumerable.Range(0, 100).Select(c => c).ToList();
+            this.RadGridView.ItemsSource = Enumerable.Range(0, 100).ToList();
         }
     }
 }
